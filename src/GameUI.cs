@@ -1,0 +1,4 @@
+public class GameUI
+{
+    public static float speed_slow;
+}
